@@ -1,0 +1,10 @@
+using System.ComponentModel; // For BrowsableAttribute
+
+namespace Entity.Accounting
+{
+    public class FinalAccount
+    {
+        public int ID { get; set; }
+        public string TypeName { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Entity.Accounting
+{
+    public class cCloseYear
+    {
+        public int FinalAccountID { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System.ComponentModel; // For BrowsableAttribute
+
+namespace Entity.EMP
+{
+    public class Jobs
+    {
+        public int Job_ID { get; set; }
+        public string Job_Desc { get; set; }
+        public string Job_Desc_En { get; set; }
+    }
+}
