@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Entity.Accounting;
 
 namespace Entity.Accounting
 {

@@ -1,5 +1,3 @@
-using System.ComponentModel; // For BrowsableAttribute
-
 namespace Entity.Accounting
 {
     public class FinalAccount

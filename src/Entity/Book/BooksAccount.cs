@@ -1,5 +1,3 @@
-using System.ComponentModel; // For BrowsableAttribute
-
 namespace Entity.Book
 {
     public class BooksAccount

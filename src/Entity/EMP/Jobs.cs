@@ -1,5 +1,3 @@
-using System.ComponentModel; // For BrowsableAttribute
-
 namespace Entity.EMP
 {
     public class Jobs
