@@ -7,7 +7,7 @@ namespace Entity.Accounting
         public int AccountID { get; set; }
         public int AccountNo { get; set; }
         public bool isMain { get; set; }
-        public char Operation { get; set; } // C = Credit - D = Debitt
+        public char Operation { get; set; } // C = Credit - D = Debit
         public string callFuncation { get; set; }
         public string AccountName { get; set; }
     }

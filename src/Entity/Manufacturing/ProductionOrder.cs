@@ -11,7 +11,7 @@ namespace Entity.Manufacturing
         public int Item_ID { get; set; }             // الصنف اللي هيتصنع
         public int BOM_ID { get; set; }
         public decimal Qty { get; set; }             // الكمية اللي هيتصنعها
-        public int Status { get; set; }              // 0=مسودة أو 1=Draft تم الاعتماد POST
+        public int Status { get; set; }              // 0=مسودة Draft أو 1=تم الاعتماد POST
         public int? Transaction_ID { get; set; }     // رقم الحركة اللي اتعملها POST في Transactions
         public string Notes { get; set; }
         public int Created_By { get; set; }
